@@ -252,6 +252,107 @@ namespace VpnApiLib
     }
 
     /// <summary>
+    /// IConnectPromptInfo interface
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.GuidAttribute("A419542F-D3B3-4CD4-847C-A0F619002F26")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IConnectPromptInfo
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string Message
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+                get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        int CountPromptEntry
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+                get;
+        }
+
+        /// <summary>
+        /// The entries are indexed from 1 to CountPromptEntry, and each item is an IPromptEntry.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        IInterfaceCollection PromptEntries
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+                get;
+        }
+    }
+
+    /// <summary>
+    /// IInterfaceCollection interface
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.GuidAttribute("EF74AA62-1E78-4941-B503-CAF1706BD3DC")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IInterfaceCollection
+    {
+        /// <summary>
+        /// The default member (DispId 0). The first item is at index 1, not 0.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        object this[[System.Runtime.InteropServices.In()]int index]
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+                get;
+        }
+    }
+
+    /// <summary>
+    /// IPromptEntry interface
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.GuidAttribute("532A962C-8012-43A4-88A6-41C486689544")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IPromptEntry
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string PromptName
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+                get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        string Value
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+                get;
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+                set;
+        }
+    }
+
+    /// <summary>
+    /// IStringCollection interface
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.GuidAttribute("410BBA09-99A4-46D5-AEFE-E66BEA98299D")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IStringCollection
+    {
+    }
+
+    /// <summary>
     /// The delegates are hidden from COM because they exist only for the managed event wrappers on
     /// VpnApiClass. COM callers use IVpnApiEvents instead.
     /// </summary>
@@ -269,6 +370,71 @@ namespace VpnApiLib
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IVpnApiEvents_VpnWMHintNotificationEventHandler([System.Runtime.InteropServices.In()]WMHint eHint, [System.Runtime.InteropServices.In()]WMHintReason eReason);
+
+    /// <summary>
+    /// IVpnApi interface
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.GuidAttribute("B8119BFE-451D-451F-A253-5BAB227435F3")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IVpnApi
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void Detach();
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void RegisterAndAttach([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]VpnApiLib.IVpnApiEvents pVpnApiEvents, [System.Runtime.InteropServices.In()]bool bIsSBL = false, [System.Runtime.InteropServices.In()]bool bIsPrimaryGUI = true, [System.Runtime.InteropServices.In()]bool bRequestFullCapabilities = true, [System.Runtime.InteropServices.In()]bool bSuppressAutoConnect = true);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        void ConnectVpn([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]string strHostNameOrAddress);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        void DisconnectVpn();
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        void UserSubmit();
+
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        bool IsConnected
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(28)]
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+                get;
+        }
+    }
+
+    /// <summary>
+    /// VpnApi coclass interface: it shares the GUID of IVpnApi, its default interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.GuidAttribute("B8119BFE-451D-451F-A253-5BAB227435F3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(VpnApiLib.VpnApiClass))]
+    public interface VpnApi : VpnApiLib.IVpnApi, VpnApiLib.IVpnApiEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// IVpnApiEvents_Event interface: the five managed events of VpnApiClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface IVpnApiEvents_Event
+    {
+        event VpnApiLib.IVpnApiEvents_VpnStatsNotificationEventHandler VpnStatsNotification;
+
+        event VpnApiLib.IVpnApiEvents_VpnUserPromptNotificationEventHandler VpnUserPromptNotification;
+
+        event VpnApiLib.IVpnApiEvents_VpnWMHintNotificationEventHandler VpnWMHintNotification;
+
+        event VpnApiLib.IVpnApiEvents_VpnEventAvailableNotificationEventHandler VpnEventAvailableNotification;
+
+        event VpnApiLib.IVpnApiEvents_VpnServiceReadyNotificationEventHandler VpnServiceReadyNotification;
+    }
 
     /// <summary>
     /// VpnApiClass class
@@ -405,6 +571,14 @@ namespace VpnApiLib
         [System.Runtime.InteropServices.DispIdAttribute(99)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public extern virtual string get_VpnStatsTranslatedLabel([System.Runtime.InteropServices.In()]VPNStatsTag eVPNStatsTag);
+
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        public extern virtual bool IsConnected
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(28)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     /// <summary>
