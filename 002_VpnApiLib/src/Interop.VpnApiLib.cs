@@ -436,6 +436,7 @@ namespace VpnApiLib
         event VpnApiLib.IVpnApiEvents_VpnServiceReadyNotificationEventHandler VpnServiceReadyNotification;
     }
 
+#if !VPNAPI_STANDIN
     /// <summary>
     /// VpnApiClass class
     /// </summary>
@@ -580,6 +581,7 @@ namespace VpnApiLib
             get;
         }
     }
+#endif
 
     /// <summary>
     /// RegValueUpgradeCodesTag
