@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 namespace GarlaVan
 {
@@ -10,9 +11,15 @@ namespace GarlaVan
         /// </summary>
         public static vpnConnection vpnConn;
 
+        /// <summary>
+        /// The application's account is a setting: "username password" on the one line of
+        /// application-account.txt beside the program.
+        /// </summary>
         public static Boolean AuthenicateCredentials(String username, String password)
         {
-            if (username == "user" && password == "pass")
+            String[] account = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "application-account.txt"))
+                .Split((Char[])null, StringSplitOptions.RemoveEmptyEntries);
+            if (username == account[0] && password == account[1])
             {
                 return true;
             }

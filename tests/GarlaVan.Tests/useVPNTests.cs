@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using GarlaVan;
 using VpnApiLib;
@@ -47,6 +48,20 @@ namespace GarlaVan.Tests
         {
             Assert.True(useVPN.AuthenicateCredentials("user", "pass"));
             Assert.False(useVPN.AuthenicateCredentials("user", "wrong"));
+
+            // The account is the setting's, not one written into the code.
+            String setting = Path.Combine(AppContext.BaseDirectory, "application-account.txt");
+            String shipped = File.ReadAllText(setting);
+            try
+            {
+                File.WriteAllText(setting, "operator s3cret\n");
+                Assert.True(useVPN.AuthenicateCredentials("operator", "s3cret"));
+                Assert.False(useVPN.AuthenicateCredentials("user", "pass"));
+            }
+            finally
+            {
+                File.WriteAllText(setting, shipped);
+            }
         }
 
         [Fact]
