@@ -18,7 +18,6 @@ namespace GarlaVan
 
         public vpnConnection()
         {
-            vpnApi = null;
             initializeVpnApi();
         }
 
@@ -84,18 +83,18 @@ namespace GarlaVan
 
             // After a failed login nothing is submitted, but goodToProceed stays true so the
             // caller may retry.
-            if (connectPromptInfo.Message.ToString().Equals("Login failed."))
+            if (connectPromptInfo.Message.Equals("Login failed."))
             {
                 return;
             }
 
-            if(connectPromptInfo.Message.ToString().Equals("Verify your network connection."))
+            if(connectPromptInfo.Message.Equals("Verify your network connection."))
             {
                 goodToProceed = false;
                 return;
             }
 
-            if (connectPromptInfo.Message.ToString().Equals("Network error. Unable to lookup host names."))
+            if (connectPromptInfo.Message.Equals("Network error. Unable to lookup host names."))
             {
                 goodToProceed = false;
                 return;
@@ -121,7 +120,7 @@ namespace GarlaVan
             // UserSubmit runs on a background worker, so the notification callback returns before
             // the submit runs.
             System.ComponentModel.BackgroundWorker worker = new System.ComponentModel.BackgroundWorker();
-            worker.DoWork += new System.ComponentModel.DoWorkEventHandler(userSubmit_DoWork);
+            worker.DoWork += userSubmit_DoWork;
 
             worker.RunWorkerAsync();
         }

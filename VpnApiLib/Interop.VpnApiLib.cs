@@ -94,7 +94,7 @@ namespace VpnApiLib
         [System.Runtime.CompilerServices.IndexerName("StatValue")]
         string this[[System.Runtime.InteropServices.In()]VPNStatsTag eVPNStatsTag]
         {
-            [System.Runtime.InteropServices.DispIdAttribute((0))]
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
                 get;
